@@ -1053,4 +1053,20 @@ namespace blisssvc {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="uri:bloomberg:bliss")]
+    public enum StatusCode {
+        
+        /// 
+        ///The request succeeded.
+        /// 
+        AllOK,
+        
+        /// 
+        ///The request failed; the status description tells why.
+        /// 
+        Error,
+    }
 }
