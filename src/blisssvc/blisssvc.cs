@@ -1043,7 +1043,7 @@ namespace blisssvc {
         
         private ListOpOutMessage itemField;
         
-        [System.Xml.Serialization.XmlElementAttribute("ListRequest")]
+        [System.Xml.Serialization.XmlElementAttribute("ListResponse")]
         public ListOpOutMessage Item {
             get {
                 return this.itemField;

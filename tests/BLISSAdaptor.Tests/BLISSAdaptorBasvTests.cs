@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.IO;
+using System.Xml.Serialization;
+using blisssvc;
 using BLISSAdaptor;
 using Xunit;
 
@@ -46,6 +49,19 @@ namespace BLISSAdaptor.Tests
                 Assert.Equal(new[] { "L1", "L2", "L3" }, lists.ConvertAll(l => l.ListID));
                 Assert.Equal(new[] { "Bonds", "Mixed", "Watch" }, lists.ConvertAll(l => l.ListName));
             }
+        }
+
+        [Fact]
+        public void AServiceReplyKeepsItsListResponse()
+        {
+            String replyXml = "<ListPortResponse xmlns=\"uri:bloomberg:bliss\"><ListResponse><ListResponse>"
+                + "<getHeadersResponse><source>PORTFOLIO</source><listHdr lid=\"L1\" name=\"Bonds\" /></getHeadersResponse>"
+                + "</ListResponse></ListResponse></ListPortResponse>";
+            XmlSerializer serializer = new XmlSerializer(typeof(ListPortResponse));
+
+            ListPortResponse reply = (ListPortResponse)serializer.Deserialize(new StringReader(replyXml));
+
+            Assert.Equal("L1", reply.Item.ListResponse.getHeadersResponse[0].listHdr[0].lid);
         }
 
         [Fact]
