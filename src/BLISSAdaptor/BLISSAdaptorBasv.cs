@@ -61,8 +61,7 @@ namespace BLISSAdaptor
 
                 using (AppSettingsWrapper.Set(null))
                 {
-                    String settingValue = String.Empty;
-                    settingValue = ConfigurationManager.AppSettings["BLISS.ServiceName"];
+                    String settingValue = ConfigurationManager.AppSettings["BLISS.ServiceName"];
                     if (settingValue != null)
                     {
                         serviceName = settingValue;
@@ -103,7 +102,7 @@ namespace BLISSAdaptor
                     _basAdapter = new BasvProxyConnector<ListPortRequest, ListPortResponse>(serviceInfo);
                     
 
-                    LoggerFacade.SafeWrite(TraceLevel.Info, String.Format("Connected to BLISS service with schema version {0}.{1} on {2}", majorVersion, minorVersion, routerType.ToString())); 
+                    LoggerFacade.SafeWrite(TraceLevel.Info, String.Format("Connected to BLISS service with schema version {0}.{1} on {2}", majorVersion, minorVersion, routerType)); 
                 }
             }
             catch (Exception exception)
