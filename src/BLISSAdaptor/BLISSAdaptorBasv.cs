@@ -194,17 +194,17 @@ namespace BLISSAdaptor
             request.Item.ListRequest = new ListRequest();
             request.Item.ListRequest.userId = new UserInfo();
 
-            blisssvc.GetSecuritiesRequest[] getSecuritiesRequestArr = new GetSecuritiesRequest[1];
+            GetSecuritiesRequest[] getSecuritiesRequestArr = new GetSecuritiesRequest[1];
             getSecuritiesRequestArr[0] = new GetSecuritiesRequest();
 
             getSecuritiesRequestArr[0].lid = listID;
 
-            getSecuritiesRequestArr[0].parameters = new blisssvc.SecurityRequestOptions();
+            getSecuritiesRequestArr[0].parameters = new SecurityRequestOptions();
             int numOfFields = fields.Count;
-            getSecuritiesRequestArr[0].parameters.fields = new blisssvc.Property[numOfFields];
+            getSecuritiesRequestArr[0].parameters.fields = new Property[numOfFields];
             for (int i = 0; i < numOfFields; ++i)
             {
-                getSecuritiesRequestArr[0].parameters.fields[i] = new blisssvc.Property();
+                getSecuritiesRequestArr[0].parameters.fields[i] = new Property();
                 getSecuritiesRequestArr[0].parameters.fields[i].n = fields[i];
             }
 
@@ -227,10 +227,10 @@ namespace BLISSAdaptor
                 ListResponse listRes = listPortResponse.Item.ListResponse;
                 if (listRes != null)
                 {
-                    blisssvc.GetSecuritiesResponse[] responses = listRes.getSecuritiesResponse;
+                    GetSecuritiesResponse[] responses = listRes.getSecuritiesResponse;
                     if (responses != null)
                     {
-                        foreach (blisssvc.GetSecuritiesResponse secResponse in responses)
+                        foreach (GetSecuritiesResponse secResponse in responses)
                         {
                             if (secResponse.status.code == StatusCode.AllOK)
                             {
@@ -243,9 +243,8 @@ namespace BLISSAdaptor
                                             // An empty f array still adds a BLISSSecurity with no
                                             // values set.
                                             bool bIgnoreSecurity = false;
-                                            blisssvc.Property[] props = security.f;
                                             BLISSSecurity blissSecurity = new BLISSSecurity();
-                                            foreach (blisssvc.Property aProp in props)
+                                            foreach (Property aProp in security.f)
                                             {
                                                 if (aProp.n != null && aProp.v != null)
                                                 {
