@@ -248,9 +248,8 @@ namespace BLISSAdaptor
                                             {
                                                 if (aProp.n != null && aProp.v != null)
                                                 {
-                                                    // Compares the text of the sbyte, so only t == 0
-                                                    // passes.
-                                                    if (aProp.t.ToString() == "0")
+                                                    // Only t == 0 passes.
+                                                    if (aProp.t == 0)
                                                     {
                                                         if (aProp.n == "T")
                                                         {
